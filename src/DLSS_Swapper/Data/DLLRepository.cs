@@ -1,0 +1,22 @@
+using DLSS_Swapper.Data.DLSS;
+using FuzzySharp;
+using System.Collections.Generic;
+
+namespace DLSS_Swapper.Data
+{
+    /// <summary>
+    /// The repository of available DLLs and their history - comprised of local and remote sources.
+    /// </summary>
+    public partial class DLLRepository
+    {
+        /// <summary>
+        /// Callers get only a read-only view; changes go through this class.
+        /// </summary>
+        private readonly List<DLLRecord> Records_Internal = new();
+
+        /// <summary>
+        /// An enumerator for all DLL records in this repository.
+        /// </summary>
+        public IReadOnlyCollection<DLLRecord> Records => this.Records_Internal;
+    }
+}
