@@ -73,6 +73,14 @@ public static partial class DLLManager
     }
 
     /// <summary>
+    /// The DLL's file name: a record's internal name followed by its extra part, which may be empty.
+    /// </summary>
+    public static string GetFileNameFromInternalNames(string internalName, string internalNameExtra)
+    {
+        return internalName + internalNameExtra;
+    }
+
+    /// <summary>
     /// Looks for the file named from internalName and internalNameExtra; returns null when it is
     /// absent.
     /// </summary>

@@ -1,7 +1,7 @@
 using DLSS_Swapper.Interfaces;
 using DLSS_Swapper.Services;
 using Microsoft.UI.Xaml;
-using NvAPIWrapper.Display;
+using Serilog;
 using Serilog.Events;
 using System;
 using System.IO;
@@ -34,7 +34,7 @@ namespace DLSS_Swapper
             Serilog.Log.Information($"{ProgramID.Name} v{VersionControl.GetThisAppVersion()}");
 
             // On first run this writes a settings file holding default values.
-            if (!AppSettings.HasSettingsFile()) { AppSettings.TrySave(); }
+            if (!Settings.HasSettingsFile()) { Settings.Instance.TrySave(); }
         }
 
         private void App_UnhandledException(object sender, Microsoft.UI.Xaml.UnhandledExceptionEventArgs e)

@@ -12,7 +12,6 @@ using System.Threading;
 using System.Text.Encodings.Web;
 using System.Collections.Generic;
 using Microsoft.Windows.Storage.Pickers;
-using CommunityToolkit.WinUI;
 using System.Linq;
 using DLSS_Swapper.Data;
 using Microsoft.UI.Dispatching;
@@ -26,6 +25,7 @@ namespace DLSS_Swapper
 
         public string MyBackupPath { get; set; } = string.Empty;
         public string MyDLSSPresetsPath { get; set; } = string.Empty;
+        public string PresetsCachePath { get; set; } = string.Empty;
 
         /// <summary>
         /// Defaults to 20.
@@ -41,6 +41,18 @@ namespace DLSS_Swapper
 
         private static readonly SemaphoreSlim SettingsSemaphoreSlim = new(1);
 
+        /// <summary>
+        /// The settings of this session: loaded once through TryLoad, defaults when that fails.
+        /// </summary>
+        public static Settings Instance
+        {
+            get
+            {
+                TryLoad(out _);
+                return CachedEntry ??= new Settings();
+            }
+        }
+
         #endregion
 
         #region Settings
@@ -55,6 +67,17 @@ namespace DLSS_Swapper
         public WindowPositionRect? WindowPositionRect { get; set; } = null;
 
         public bool SuppressRestoreNativeOption { get; set; } = false;
+
+        public bool HideNonSwappableGames { get; set; } = false;
+
+        public bool ShowHiddenGames { get; set; } = false;
+
+        public bool GroupGameLibrariesTogether { get; set; } = false;
+
+        /// <summary>
+        /// A library without an entry here is enabled.
+        /// </summary>
+        public List<GameLibrarySettings> GameLibrarySettings { get; set; } = new();
 
         #endregion
 
@@ -193,7 +216,8 @@ namespace DLSS_Swapper
         {
             var context = new SourceGenerationContext(new()
             {
-                Encoder = JavaScriptEncoder.Create(UnicodeRanges.All)
+                Encoder = JavaScriptEncoder.Create(UnicodeRanges.All),
+                WriteIndented = true,
             });
 
             // Serializing happens outside the try, so a serializer error escapes; only write

@@ -12,6 +12,13 @@ using System.Text.Json.Serialization;
 
 namespace DLSS_Swapper
 {
+    // Source-generated System.Text.Json context: only the types listed here get compiled
+    // serialization metadata, so serializing or deserializing any other type through this context
+    // fails at runtime rather than at build time. Adding a new JSON model means adding a
+    // JsonSerializable line for it, including closed generic and collection forms such as the
+    // SteamAPIResponse and List types, which are registered separately from their element types.
+    // WriteIndented applies to the context's Default options; a context made with options of its
+    // own (as Settings makes) writes indented JSON only when those options ask for it.
     [JsonSerializable(typeof(GitHubRelease))]
     [JsonSerializable(typeof(CacheItem[]))]
     [JsonSerializable(typeof(ManifestFile))]

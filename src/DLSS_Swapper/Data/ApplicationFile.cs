@@ -1,6 +1,8 @@
 using DLSS_Swapper.Data.DLSS;
+using FuzzySharp;
 using System.IO;
 using System.Threading.Tasks;
+using svc = DLSS_Swapper.Services;
 
 namespace DLSS_Swapper.Data
 {
@@ -11,6 +13,14 @@ namespace DLSS_Swapper.Data
         public string InternalName { get; set; }
 
         public bool IsPreferredFile { get; set; }
+
+        /// <summary>
+        /// How many edits turn the internal name into the file's own name.
+        /// </summary>
+        public int GetLevenshteinDistance()
+        {
+            return Levenshtein.EditDistance(this.InternalName, Path.GetFileName(this.FullName));
+        }
 
         public async Task CopyToAppFolder(DLSSPreset preset)
         {
@@ -30,6 +40,7 @@ namespace DLSS_Swapper.Data
             // folder name for the backup folder name in the destination path.
             if (!svc.DLSSPresets.CanBeRestored(preset))
             {
+                Directory.CreateDirectory(destFileInfo.DirectoryName!.Replace(DLLRepository.PresetsFolderName, DLLRepository.BackupFolderName));
                 await Task.Run(() => srcFileInfo.CopyTo(destFileInfo.FullName.Replace(DLLRepository.PresetsFolderName, DLLRepository.BackupFolderName), true));
             }
         }

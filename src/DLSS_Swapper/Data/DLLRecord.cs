@@ -1,5 +1,7 @@
 using DLSS_Swapper.Data.DLSS;
 using System;
+using System.IO;
+using System.Security.Cryptography;
 using System.Text.Json.Serialization;
 
 namespace DLSS_Swapper.Data
@@ -24,7 +26,13 @@ namespace DLSS_Swapper.Data
         public string FullName { get; set; } = string.Empty;
 
         [JsonIgnore(Condition = JsonIgnoreCondition.Always)]
-        public AssetType AssetType { get; set; } = AssetType.Inconclusive;
+        public GameAssetType AssetType { get; set; } = GameAssetType.Inconclusive;
+
+        /// <summary>
+        /// Set while the record's file is being downloaded.
+        /// </summary>
+        [JsonIgnore(Condition = JsonIgnoreCondition.Always)]
+        public FileDownloader? FileDownloader { get; set; } = null;
 
         /// <summary>
         /// The JSON property names below are the snake_case keys of the catalogue format; renaming
@@ -82,5 +90,29 @@ namespace DLSS_Swapper.Data
 
         [JsonIgnore(Condition = JsonIgnoreCondition.Always)]
         public Data.Manifest? TranslationProperties { get; set; } = null;
+
+        /// <summary>
+        /// A record of a file on this machine: its version and signature from the file, its size and
+        /// MD5 hash, and the version number the caller expects. Such a record is its own local record.
+        /// </summary>
+        public static DLLRecord CreateDLLRecordFromLocalPath(FileInfo fileInfo, ulong expectedVersionNumber)
+        {
+            var fileMetadata = new FileMetadata(fileInfo);
+            using var stream = fileInfo.OpenRead();
+
+            var dllRecord = new DLLRecord()
+            {
+                FullName = fileInfo.FullName,
+                Version = fileMetadata.ProductVersion,
+                VersionNumber = expectedVersionNumber,
+                FileDescription = fileMetadata.ProductName,
+                MD5Hash = Convert.ToHexString(MD5.HashData(stream)),
+                FileSize = fileInfo.Length,
+                SignedDateTime = fileMetadata.SignedDateTime,
+                IsSignatureValid = fileMetadata.IsSignatureValid,
+            };
+            dllRecord.LocalRecord = dllRecord;
+            return dllRecord;
+        }
     }
 }

@@ -2,12 +2,23 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
 using System.Linq;
+using System.Text.Json.Serialization;
 
 namespace DLSS_Swapper.Data
 {
     public class Manifest
     {
         public List<Translations> Translations { get; set; } = new();
+
+        /// <summary>
+        /// The texts a record's state shows in the DLL picker.
+        /// </summary>
+        [JsonIgnore]
+        public string DownloadingText => "Downloading";
+        [JsonIgnore]
+        public string RequiresDownloadText => "Requires download";
+        [JsonIgnore]
+        public string ImportedText => "Imported";
 
         public string GetQualityText(string quality) => GetDisplayName(quality.ToLowerInvariant());
         /// <summary>

@@ -1,0 +1,5 @@
+namespace DLSS_Swapper.Data.EAApp;
+
+public class GameSearchResult
+{
+}

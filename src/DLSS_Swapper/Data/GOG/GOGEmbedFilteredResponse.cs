@@ -1,0 +1,5 @@
+namespace DLSS_Swapper.Data.GOG;
+
+public class GOGEmbedFilteredResponse
+{
+}

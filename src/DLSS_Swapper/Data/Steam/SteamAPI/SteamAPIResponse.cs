@@ -1,0 +1,5 @@
+namespace DLSS_Swapper.Data.Steam.SteamAPI;
+
+public class SteamAPIResponse<T>
+{
+}
