@@ -30,7 +30,7 @@ namespace DLSS_Swapper.Data.GitHub
             StackPanel stackPanel = new() { Spacing = 8 };
             if (!string.IsNullOrEmpty(heading))
             {
-                stackPanel.Children.Add(new TextBlock() { Text = heading, Style = (Style)Application.Current.Resources["SubtitleTextBlockStyle"] });
+                stackPanel.Children.Add(new TextBlock() { Text = heading, FontWeight = Microsoft.UI.Text.FontWeights.SemiBold });
             }
             stackPanel.Children.Add(new TextBlock() { Text = this.Body, TextWrapping = TextWrapping.Wrap, IsTextSelectionEnabled = true });
             return Task.FromResult<StackPanel?>(stackPanel);
