@@ -37,6 +37,15 @@ namespace DLSS_Swapper
             if (!Settings.HasSettingsFile()) { Settings.Instance.TrySave(); }
         }
 
+        protected override void OnLaunched(Microsoft.UI.Xaml.LaunchActivatedEventArgs args)
+        {
+            m_window = new MainWindow();
+            m_window.Activate();
+            WindowHandle = WinRT.Interop.WindowNative.GetWindowHandle(m_window);
+        }
+
+        private Window? m_window;
+
         private void App_UnhandledException(object sender, Microsoft.UI.Xaml.UnhandledExceptionEventArgs e)
         {
             Serilog.Log.Error(e.Exception, e.ToString());

@@ -1,9 +1,14 @@
-// Stand-in for what the WinUI XAML compiler generates from App.xaml and each control's XAML; that
-// compiler runs on Windows only, and there this file is not compiled. WinUI cannot start here, so
-// nothing is loaded.
+// Stand-in for what the WinUI XAML compiler generates from App.xaml, MainWindow.xaml and each
+// control's XAML; that compiler runs on Windows only, and there this file is not compiled. WinUI
+// cannot start here, so nothing is loaded.
 namespace DLSS_Swapper
 {
     partial class App
+    {
+        public void InitializeComponent() { }
+    }
+
+    partial class MainWindow
     {
         public void InitializeComponent() { }
     }
