@@ -116,7 +116,7 @@ namespace DLSS_Swapper
         {
             // (64 bit) HKEY_LOCAL_MACHINE\SOFTWARE\Wow6432Node\Valve\Steam
             // (32 bit) HKEY_LOCAL_MACHINE\SOFTWARE\Valve\Steam
-            RegistryKey steamRegistryKey
+            using RegistryKey? steamRegistryKey
                 = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Wow6432Node\Valve\Steam")
                 ?? Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Valve\Steam")
                 ?? Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Valve\Steam");
@@ -195,6 +195,9 @@ namespace DLSS_Swapper
 
         public bool TryAssociateWithDLSSArtifacts()
         {
+            // Paths not chosen yet are empty, and no folder can be made from them.
+            if (string.IsNullOrEmpty(this.MyBackupPath) || string.IsNullOrEmpty(this.MyDLSSPresetsPath) || string.IsNullOrEmpty(this.PresetsCachePath)) { return false; }
+
             // Create paths if needed.
             if (!Directory.Exists(this.MyBackupPath)) { Directory.CreateDirectory(this.MyBackupPath); }
             if (!Directory.Exists(this.MyDLSSPresetsPath)) { Directory.CreateDirectory(this.MyDLSSPresetsPath); }

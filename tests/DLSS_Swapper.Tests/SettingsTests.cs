@@ -24,6 +24,8 @@ public class SettingsTests
         Assert.True(Settings.TryLoad(out _));
         Assert.Equal(20, Settings.Instance.MajorVersionSynchronizationThreshold);
         Assert.False(Settings.HasSettingsFile());
+        // Default settings have no folders chosen yet, so there is nothing to create.
+        Assert.False(Settings.Instance.TryAssociateWithDLSSArtifacts());
 
         string folder = TestEnvironment.NewFolder();
         Settings.Instance.MyBackupPath = Path.Combine(folder, "backup");
