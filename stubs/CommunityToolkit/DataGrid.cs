@@ -1,13 +1,15 @@
 // Plain stand-in for CommunityToolkit's DataGrid (CommunityToolkit.WinUI.UI.Controls), which NuGet
 // does not serve here: it shows the rows by the columns GameHistoryControl.xaml declares, a header
 // row of the columns' headers, then a row for each item with a cell per column, its text taken
-// from the item through that column's Binding.
+// from the item through that column's Binding. Items added to an observable ItemsSource later are
+// shown as they come.
 using Microsoft.UI.Text;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Data;
 using System.Collections;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Linq;
 
 namespace CommunityToolkit.WinUI.UI.Controls
@@ -18,7 +20,20 @@ namespace CommunityToolkit.WinUI.UI.Controls
 
         public IList<DataGridTextColumn> Columns { get; } = new List<DataGridTextColumn>();
 
-        public IEnumerable? ItemsSource { get; set; }
+        IEnumerable? _itemsSource;
+
+        public IEnumerable? ItemsSource
+        {
+            get => _itemsSource;
+            set
+            {
+                _itemsSource = value;
+                if (value is INotifyCollectionChanged items)
+                {
+                    items.CollectionChanged += (_, _) => ShowRows();
+                }
+            }
+        }
 
         public DataGrid()
         {

@@ -4,8 +4,10 @@ using DLSS_Swapper.Interfaces;
 using DLSS_Swapper.UserControls;
 using Microsoft.UI.Xaml;
 using System;
+using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -61,10 +63,24 @@ public class ScreenTests
             new GameHistory() { GameId = "another game", EventTime = now, EventType = GameHistoryEventType.DLLDetected },
         });
 
+        // Stands in for the UI thread: what is posted to it waits until the test runs it.
+        var uiThread = new QueuedSynchronizationContext();
+        var testContext = SynchronizationContext.Current;
+        SynchronizationContext.SetSynchronizationContext(uiThread);
         var model = new GameHistoryControlModel(null!, game);
-        for (int i = 0; i < 100 && model.HistoryRows.Count < 2; i++) { await Task.Delay(50); }
+        SynchronizationContext.SetSynchronizationContext(testContext);
 
+        Assert.True(uiThread.Posted.TryTake(out var addRows, 5000));
+        Assert.Empty(model.HistoryRows);
+        addRows();
         Assert.Equal(new[] { GameHistoryEventType.DLLReset, GameHistoryEventType.DLLSwapped }, model.HistoryRows.Select(h => h.EventType));
+    }
+
+    sealed class QueuedSynchronizationContext : SynchronizationContext
+    {
+        public BlockingCollection<Action> Posted { get; } = new();
+
+        public override void Post(SendOrPostCallback callback, object? state) => Posted.Add(() => callback(state));
     }
 
     [Fact]

@@ -4,7 +4,9 @@ using Microsoft.UI.Xaml.Controls;
 using Serilog;
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
@@ -27,7 +29,7 @@ namespace DLSS_Swapper.UserControls
     {
         private readonly WeakReference<GameHistoryControl> _weakControl;
         public GameHistoryControlModelTranslationProperties TranslationProperties { get; } = new GameHistoryControlModelTranslationProperties();
-        public List<Data.GameHistory> HistoryRows { get; } = new List<Data.GameHistory>();
+        public ObservableCollection<Data.GameHistory> HistoryRows { get; } = new ObservableCollection<Data.GameHistory>();
 
         public GameHistoryControlModel(GameHistoryControl control, Data.Game game)
         {
@@ -35,13 +37,17 @@ namespace DLSS_Swapper.UserControls
             _weakControl = new WeakReference<GameHistoryControl>(control);
 
             // Loads off the UI thread, so the constructor returns before the database query
-            // finishes and HistoryRows starts out empty.
+            // finishes and HistoryRows starts out empty; the rows are added back on the UI thread.
+            var uiContext = SynchronizationContext.Current;
             Task.Run(
                 async () =>
                 {
                     var history = await Database.Instance.Connection.Table<Data.GameHistory>().Where(x => x.GameId == game.ID).ToListAsync();
                     // Sorted in memory so the newest event comes first.
-                    HistoryRows.AddRange(history.OrderByDescending(x => x.EventTime));
+                    uiContext!.Post(_ =>
+                    {
+                        foreach (var row in history.OrderByDescending(x => x.EventTime)) { HistoryRows.Add(row); }
+                    }, null);
                 });
         }
     }
