@@ -1,7 +1,7 @@
 namespace Windows.Win32;
 
-using System;
-using System.Diagnostics.CodeAnalysis;
+using global::System;
+using global::System.Diagnostics.CodeAnalysis;
 using global::Windows.Win32.Foundation;
 using global::Windows.Win32.UI.Shell;
 using global::Windows.Win32.UI.Shell.Common;

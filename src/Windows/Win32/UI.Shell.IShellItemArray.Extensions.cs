@@ -1,6 +1,6 @@
 namespace Windows.Win32;
 
-using System;
+using global::System;
 using global::Windows.Win32.Foundation;
 using global::Windows.Win32.System.Com;
 using global::Windows.Win32.System.SystemServices;

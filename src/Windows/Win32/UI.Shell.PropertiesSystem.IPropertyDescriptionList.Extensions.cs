@@ -1,6 +1,6 @@
 namespace Windows.Win32;
 
-using System;
+using global::System;
 using global::Windows.Win32.UI.Shell.PropertiesSystem;
 
 [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.298+e4a7320acd.RR")]

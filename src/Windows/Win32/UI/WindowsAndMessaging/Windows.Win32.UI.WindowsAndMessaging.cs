@@ -1,8 +1,8 @@
 namespace Windows.Win32.UI.WindowsAndMessaging;
 
-using System;
-using System.Diagnostics;
-using System.Runtime.CompilerServices;
+using global::System;
+using global::System.Diagnostics;
+using global::System.Runtime.CompilerServices;
 
 [DebuggerDisplay("{Value}")]
 [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.298+e4a7320acd.RR")]
