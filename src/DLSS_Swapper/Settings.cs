@@ -133,7 +133,7 @@ namespace DLSS_Swapper
             return false;
         }
 
-        private static bool TryGetAndEnforceSettingsFile([NotNullWhen(returnValue: false)] out Settings? resultSettings)
+        private static bool TryGetAndEnforceSettingsFile([NotNullWhen(returnValue: true)] out Settings? resultSettings)
         {
             string settingsPath = GetSettingsPath();
 
@@ -169,8 +169,7 @@ namespace DLSS_Swapper
             else
             {
                 // A new default object is returned but not written to disk.
-                Settings newSettings = new Settings();
-                resultSettings = newSettings;
+                resultSettings = new Settings();
 
                 return true;
             }

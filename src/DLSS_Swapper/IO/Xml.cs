@@ -18,8 +18,7 @@ namespace DLSS_Swapper.IO
             doc.Load(path);
             XmlSerializer serializer = new(typeof(T), xmlRoot);
             using XmlTextReader reader = new(path, new NameTable()) { XmlResolver = null };
-            T? parsedXml = (T?)serializer.Deserialize(reader);
-            return parsedXml;
+            return (T?)serializer.Deserialize(reader);
         }
 
         public static string Serialize<T>(T item, XmlRootAttribute xmlRoot)

@@ -17,19 +17,15 @@ namespace DLSS_Swapper.Data.GitHub
 
             masterPanel.Children.Add(stackPanel);
 
-            var header = $"Update to {ProgramID.Name} {release.Name} is Available!";
-
-            var contentDialog = new ContentDialog
+            return new ContentDialog
             {
-                Title = header,
+                Title = $"Update to {ProgramID.Name} {release.Name} is Available!",
                 PrimaryButtonText = "Launch Updater",
                 CloseButtonText = "Cancel",
                 DefaultButton = ContentDialogButton.Close,
                 Content = masterPanel,
                 PrimaryButtonStyle = (Microsoft.UI.Xaml.Style)Microsoft.UI.Xaml.Application.Current.Resources["ButtonRevealStyle"]
             };
-
-            return contentDialog;
         }
     }
 }

@@ -42,7 +42,7 @@ public enum Operation : int
     /// OpNone is int.MaxValue rather than zero, so an unset field reads as OpUpdate.
     /// </summary>
     [OriginalName("OP_NONE")]
-    OpNone = 2147483647,
+    OpNone = int.MaxValue,
 }
 
 public enum ShortcutOption : int
